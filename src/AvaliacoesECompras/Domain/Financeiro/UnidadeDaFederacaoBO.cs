@@ -1,0 +1,61 @@
+using System;
+using Constants;
+
+namespace Domain.Financeiro
+{
+    public class UnidadeDaFederacaoBO : BasicBO
+    {
+        #region Propriedades
+
+        private string sigla;
+        
+        
+        public string Sigla
+        {
+            get
+            {
+                return sigla;
+            }
+            set
+            {
+                UnidadeDaFederacaoBO unidade = this;
+                if(string.Equals(sigla, value, StringComparison.Ordinal))
+                    return;
+                sigla = value;
+                unidade.kl(Constants.UnidadeDaFederacao.Sigla);
+                return;
+            }
+        }
+
+        private string nome;
+        
+        
+        public string Nome
+        {
+            get
+            {
+                return nome;
+            }
+            set
+            {
+                UnidadeDaFederacaoBO unidade = this;
+                if(string.Equals(nome, value, StringComparison.Ordinal))
+                    return;
+                nome = value;
+                unidade.kl(Constants.UnidadeDaFederacao.Nome);
+                return;
+            }
+        }
+
+
+
+        #endregion
+        #region Construtores
+        public UnidadeDaFederacaoBO() : base()
+        {
+            
+        }
+
+        #endregion
+    }
+}
