@@ -18,11 +18,10 @@ namespace Domain.Financeiro
             }
             set
             {
-                UnidadeDaFederacaoBO unidade = this;
                 if(string.Equals(sigla, value, StringComparison.Ordinal))
                     return;
                 sigla = value;
-                unidade.kl(Constants.UnidadeDaFederacao.Sigla);
+                kl(Constants.UnidadeDaFederacao.Sigla);
                 return;
             }
         }
@@ -38,11 +37,10 @@ namespace Domain.Financeiro
             }
             set
             {
-                UnidadeDaFederacaoBO unidade = this;
                 if(string.Equals(nome, value, StringComparison.Ordinal))
                     return;
                 nome = value;
-                unidade.kl(Constants.UnidadeDaFederacao.Nome);
+                kl(Constants.UnidadeDaFederacao.Nome);
                 return;
             }
         }
