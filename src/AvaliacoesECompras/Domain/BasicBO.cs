@@ -6,7 +6,7 @@ namespace Domain
     {
         public event PropertyChangedEventHandler PropertyChanged;
 
-        protected void kl(string propriedade)
+        protected void NotificarAlteracao(string propriedade)
         {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propriedade));
         }

@@ -21,7 +21,7 @@ namespace Domain.Financeiro
                 if(string.Equals(sigla, value, StringComparison.Ordinal))
                     return;
                 sigla = value;
-                kl(Constants.UnidadeDaFederacao.Sigla);
+                NotificarAlteracao(Constants.UnidadeDaFederacao.Sigla);
                 return;
             }
         }
@@ -40,7 +40,7 @@ namespace Domain.Financeiro
                 if(string.Equals(nome, value, StringComparison.Ordinal))
                     return;
                 nome = value;
-                kl(Constants.UnidadeDaFederacao.Nome);
+                NotificarAlteracao(Constants.UnidadeDaFederacao.Nome);
                 return;
             }
         }
